@@ -18,13 +18,13 @@ namespace WindowsFormsApp1
             bool jugeMote = false;
             bool jugeEveryPkg = false;
 
-            if (textBoxMoteNum.Text == "")
+            if (!int.TryParse(textBoxMoteNum.Text, out _))
             {
                 MessageBox.Show("请填入终端个数", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
                 jugeMote = true;
-             if (textBoxMotePacketNum.Text == "")
+             if (!int.TryParse(textBoxMotePacketNum.Text, out _))
             {
                 MessageBox.Show("请填入单个终端每天发包数", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

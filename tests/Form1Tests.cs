@@ -50,10 +50,11 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
-        public void EmptyFieldsWarnAndWriteNoResult()
+        public void EmptyOrNonNumericFieldsWarnAndWriteNoResult()
         {
             Assert.Equal(("", 2), Calculate("", "", "只有上行数据"));
             Assert.Equal(("", 1), Calculate("100", "", "只有上行数据"));
+            Assert.Equal(("", 2), Calculate("abc", "1.5", "只有上行数据"));
         }
     }
 }
