@@ -14,7 +14,7 @@ namespace WindowsFormsApp1
         {
             float moteNum;//节点个数
             float evryMotePkgNum;//每个节点每天发包数
-            float dayMByte;//一天的流量
+            float monthMByte;//一个月的流量
             bool jugeMote = false;
             bool jugeEveryPkg = false;
 
@@ -41,10 +41,10 @@ namespace WindowsFormsApp1
                 // factor. E.g. 100 motes sending 10 packets uplink-only: 15*100*10/1024+17 ≈
                 // 31.65.
                 if (comboBoxMode.Text == "只有上行数据")
-                    dayMByte = 15F * moteNum * evryMotePkgNum / 1024F + 17;
+                    monthMByte = 15F * moteNum * evryMotePkgNum / 1024F + 17;
                 else
-                    dayMByte = 30F * moteNum * evryMotePkgNum / 1024F + 17;
-                labelResult.Text = dayMByte.ToString()+"M";
+                    monthMByte = 30F * moteNum * evryMotePkgNum / 1024F + 17;
+                labelResult.Text = monthMByte.ToString()+"M";
             }
         }
     }
